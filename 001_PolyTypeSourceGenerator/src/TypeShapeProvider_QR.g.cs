@@ -1,0 +1,450 @@
+using PolyType.Abstractions;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace PolyType.SourceGenerator
+{
+    internal sealed partial class TypeShapeProvider_QR : PolyType.SourceGenModel.SourceGenTypeShapeProvider
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Employee(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.Employee)) return Employee;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Carrier(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.Carrier)) return Carrier;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_EggGraderLayingHouse(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.EggGraderLayingHouse)) return EggGraderLayingHouse;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_ProductHandlingUnitTypeMapping(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.ProductHandlingUnitTypeMapping)) return ProductHandlingUnitTypeMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_ProductionState(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.ProductionState)) return ProductionState;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductionBatch(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionBatch>)) return List_ProductionBatch;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_EggGraderProductMapping(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderProductMapping>)) return List_EggGraderProductMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_PackSpecOperationType(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecOperationType>)) return List_PackSpecOperationType;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_BOMLine(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.BOMLine>)) return List_BOMLine;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductionRunSupply(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunSupply>)) return List_ProductionRunSupply;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_SupplierProductType(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.SupplierProductType>)) return List_SupplierProductType;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_DocumentTypeDocumentStatusMapping(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentTypeDocumentStatusMapping>)) return List_DocumentTypeDocumentStatusMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_Terminal(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.Terminal>)) return List_Terminal;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_PackagingMaterialAllocation(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackagingMaterialAllocation>)) return List_PackagingMaterialAllocation;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_PackSpecWarehouse(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecWarehouse>)) return List_PackSpecWarehouse;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_PackSpecLevel(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecLevel>)) return List_PackSpecLevel;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductionRunBox(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunBox>)) return List_ProductionRunBox;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductionRunSupplyBatch(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunSupplyBatch>)) return List_ProductionRunSupplyBatch;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductEggSizeMapping(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductEggSizeMapping>)) return List_ProductEggSizeMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductUom(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductUom>)) return List_ProductUom;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_TerminalTemplateScreen(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.TerminalTemplateScreen>)) return List_TerminalTemplateScreen;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_CustomerAddress(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.CustomerAddress>)) return List_CustomerAddress;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_EggGraderEquipmentConsumable(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderEquipmentConsumable>)) return List_EggGraderEquipmentConsumable;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_DocumentLine(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentLine>)) return List_DocumentLine;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_Location(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.Location>)) return List_Location;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_TerminalDocumentTemplateRule(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.TerminalDocumentTemplateRule>)) return List_TerminalDocumentTemplateRule;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_EggGraderProduct(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderProduct>)) return List_EggGraderProduct;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_BOM(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.BOM>)) return List_BOM;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_Document(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.Document>)) return List_Document;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_DocumentProductionBatch(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentProductionBatch>)) return List_DocumentProductionBatch;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_PackSpecMaterial(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecMaterial>)) return List_PackSpecMaterial;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductionRunProductBatch(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunProductBatch>)) return List_ProductionRunProductBatch;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_DocumentLineAllocation(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentLineAllocation>)) return List_DocumentLineAllocation;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_PackSpecProduct(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecProduct>)) return List_PackSpecProduct;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_HandlingUnitProduct(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.HandlingUnitProduct>)) return List_HandlingUnitProduct;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_DocumentStatusChange(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentStatusChange>)) return List_DocumentStatusChange;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductionRunProduct(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunProduct>)) return List_ProductionRunProduct;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_UOM(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.UOM>)) return List_UOM;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_SupplierLayingHouse(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.SupplierLayingHouse>)) return List_SupplierLayingHouse;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_TerminalPrinter(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.TerminalPrinter>)) return List_TerminalPrinter;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_Product(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.Product>)) return List_Product;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductPackagingLine(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductPackagingLine>)) return List_ProductPackagingLine;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_EggGraderEquipment(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderEquipment>)) return List_EggGraderEquipment;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductSupplier(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductSupplier>)) return List_ProductSupplier;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductPackaging(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductPackaging>)) return List_ProductPackaging;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_EggGraderLayingHouse(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderLayingHouse>)) return List_EggGraderLayingHouse;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_List_ProductHandlingUnitTypeMapping(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductHandlingUnitTypeMapping>)) return List_ProductHandlingUnitTypeMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Nullable_EggProducerTypeCode(Type type)
+        {
+            if (type == typeof(Nullable<Shared.Common.Enums.EggProducerTypeCode>)) return Nullable_EggProducerTypeCode;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Nullable_Decimal(Type type)
+        {
+            if (type == typeof(Nullable<decimal>)) return Nullable_Decimal;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Nullable_InfeedTypeCode(Type type)
+        {
+            if (type == typeof(Nullable<Shared.Common.Enums.InfeedTypeCode>)) return Nullable_InfeedTypeCode;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Nullable_StockMovementType(Type type)
+        {
+            if (type == typeof(Nullable<Data.Entities.Enums.StockMovementType>)) return Nullable_StockMovementType;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Nullable_DateTime(Type type)
+        {
+            if (type == typeof(Nullable<DateTime>)) return Nullable_DateTime;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Nullable_Int64(Type type)
+        {
+            if (type == typeof(Nullable<long>)) return Nullable_Int64;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Nullable_Int32(Type type)
+        {
+            if (type == typeof(Nullable<int>)) return Nullable_Int32;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? GetShape_Nullable_Guid(Type type)
+        {
+            if (type == typeof(Nullable<Guid>)) return Nullable_Guid;
+            return null;
+        }
+
+        private ITypeShape<int> GetInt32Shape1() => Int32;
+        private ITypeShape<int> GetInt32Shape2() => Int32;
+        private ITypeShape<int> GetInt32Shape3() => Int32;
+        private ITypeShape<int> GetInt32Shape4() => Int32;
+        private ITypeShape<int> GetInt32Shape5() => Int32;
+        private ITypeShape<int> GetInt32Shape6() => Int32;
+        private ITypeShape<int> GetInt32Shape7() => Int32;
+        private ITypeShape<int> GetInt32Shape8() => Int32;
+        private ITypeShape<int> GetInt32Shape9() => Int32;
+        private ITypeShape<int> GetInt32Shape10() => Int32;
+        private ITypeShape<int> GetInt32Shape11() => Int32;
+        private ITypeShape<Shared.Common.Entities.ProductionBatch> GetElementShape_ProductionBatch() => ProductionBatch;
+        private ITypeShape<Shared.Common.Entities.EggGraderProductMapping> GetElementShape_EggGraderProductMapping() => EggGraderProductMapping;
+        private ITypeShape<Shared.Common.Entities.PackSpecOperationType> GetElementShape_PackSpecOperationType() => PackSpecOperationType;
+        private ITypeShape<Shared.Common.Entities.BOMLine> GetElementShape_BOMLine() => BOMLine;
+        private ITypeShape<Shared.Common.Entities.ProductionRunSupply> GetElementShape_ProductionRunSupply() => ProductionRunSupply;
+        private ITypeShape<Shared.Common.Entities.SupplierProductType> GetElementShape_SupplierProductType() => SupplierProductType;
+        private ITypeShape<Shared.Common.Entities.DocumentTypeDocumentStatusMapping> GetElementShape_DocumentTypeDocumentStatusMapping() => DocumentTypeDocumentStatusMapping;
+        private ITypeShape<Shared.Common.Entities.Terminal> GetElementShape_Terminal() => Terminal;
+        private ITypeShape<Shared.Common.Entities.PackagingMaterialAllocation> GetElementShape_PackagingMaterialAllocation() => PackagingMaterialAllocation;
+        private ITypeShape<Shared.Common.Entities.PackSpecWarehouse> GetElementShape_PackSpecWarehouse() => PackSpecWarehouse;
+        private ITypeShape<Shared.Common.Entities.PackSpecLevel> GetElementShape_PackSpecLevel() => PackSpecLevel;
+        private ITypeShape<Shared.Common.Entities.ProductionRunBox> GetElementShape_ProductionRunBox() => ProductionRunBox;
+        private ITypeShape<Shared.Common.Entities.ProductionRunSupplyBatch> GetElementShape_ProductionRunSupplyBatch() => ProductionRunSupplyBatch;
+        private ITypeShape<Shared.Common.Entities.ProductEggSizeMapping> GetElementShape_ProductEggSizeMapping() => ProductEggSizeMapping;
+        private ITypeShape<Shared.Common.Entities.ProductUom> GetElementShape_ProductUom() => ProductUom;
+        private ITypeShape<Shared.Common.Entities.TerminalTemplateScreen> GetElementShape_TerminalTemplateScreen() => TerminalTemplateScreen;
+        private ITypeShape<Shared.Common.Entities.CustomerAddress> GetElementShape_CustomerAddress() => CustomerAddress;
+        private ITypeShape<Shared.Common.Entities.EggGraderEquipmentConsumable> GetElementShape_EggGraderEquipmentConsumable() => EggGraderEquipmentConsumable;
+        private ITypeShape<Shared.Common.Entities.DocumentLine> GetElementShape_DocumentLine() => DocumentLine;
+        private ITypeShape<Shared.Common.Entities.Location> GetElementShape_Location() => Location;
+        private ITypeShape<Shared.Common.Entities.TerminalDocumentTemplateRule> GetElementShape_TerminalDocumentTemplateRule() => TerminalDocumentTemplateRule;
+        private ITypeShape<Shared.Common.Entities.EggGraderProduct> GetElementShape_EggGraderProduct() => EggGraderProduct;
+        private ITypeShape<Shared.Common.Entities.BOM> GetElementShape_BOM() => BOM;
+        private ITypeShape<Shared.Common.Entities.Document> GetElementShape_Document() => Document;
+        private ITypeShape<Shared.Common.Entities.DocumentProductionBatch> GetElementShape_DocumentProductionBatch() => DocumentProductionBatch;
+        private ITypeShape<Shared.Common.Entities.PackSpecMaterial> GetElementShape_PackSpecMaterial() => PackSpecMaterial;
+        private ITypeShape<Shared.Common.Entities.ProductionRunProductBatch> GetElementShape_ProductionRunProductBatch() => ProductionRunProductBatch;
+        private ITypeShape<Shared.Common.Entities.DocumentLineAllocation> GetElementShape_DocumentLineAllocation() => DocumentLineAllocation;
+        private ITypeShape<Shared.Common.Entities.PackSpecProduct> GetElementShape_PackSpecProduct() => PackSpecProduct;
+        private ITypeShape<Shared.Common.Entities.HandlingUnitProduct> GetElementShape_HandlingUnitProduct() => HandlingUnitProduct;
+        private ITypeShape<Shared.Common.Entities.DocumentStatusChange> GetElementShape_DocumentStatusChange() => DocumentStatusChange;
+        private ITypeShape<Shared.Common.Entities.ProductionRunProduct> GetElementShape_ProductionRunProduct() => ProductionRunProduct;
+        private ITypeShape<Shared.Common.Entities.UOM> GetElementShape_UOM() => UOM;
+        private ITypeShape<Shared.Common.Entities.SupplierLayingHouse> GetElementShape_SupplierLayingHouse() => SupplierLayingHouse;
+        private ITypeShape<Shared.Common.Entities.TerminalPrinter> GetElementShape_TerminalPrinter() => TerminalPrinter;
+        private ITypeShape<Shared.Common.Entities.Product> GetElementShape_Product() => Product;
+        private ITypeShape<Shared.Common.Entities.ProductPackagingLine> GetElementShape_ProductPackagingLine() => ProductPackagingLine;
+        private ITypeShape<Shared.Common.Entities.EggGraderEquipment> GetElementShape_EggGraderEquipment() => EggGraderEquipment;
+        private ITypeShape<Shared.Common.Entities.ProductSupplier> GetElementShape_ProductSupplier() => ProductSupplier;
+        private ITypeShape<Shared.Common.Entities.ProductPackaging> GetElementShape_ProductPackaging() => ProductPackaging;
+        private ITypeShape<Shared.Common.Entities.EggGraderLayingHouse> GetElementShape_EggGraderLayingHouse() => EggGraderLayingHouse;
+        private ITypeShape<Shared.Common.Entities.ProductHandlingUnitTypeMapping> GetElementShape_ProductHandlingUnitTypeMapping() => ProductHandlingUnitTypeMapping;
+        private ITypeShape<Shared.Common.Enums.EggProducerTypeCode> GetElementShape_EggProducerTypeCode() => EggProducerTypeCode;
+    }
+}
