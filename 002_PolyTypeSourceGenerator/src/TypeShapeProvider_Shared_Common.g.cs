@@ -310,5 +310,370 @@ namespace PolyType.SourceGenerator
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>), mi);
         }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> PropSetter32_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> PropSetter33_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>> PropSetter34_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> PropSetter35_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> PropSetter36_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> PropSetter37_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> PropSetter38_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>> PropSetter39_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> PropSetter40_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> PropSetter41_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> PropSetter42_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> PropSetter43_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>> PropSetter44_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> PropSetter45_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> PropSetter46_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> PropSetter47_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> PropSetter48_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>> PropSetter49_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> PropSetter50_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> PropSetter51_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> PropSetter52_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> PropSetter53_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, global::System.Collections.Generic.List<global::Shared.Common.Entities.User>> PropSetter54_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, global::System.Collections.Generic.List<global::Shared.Common.Entities.User>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, global::System.Collections.Generic.List<global::Shared.Common.Entities.User>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> PropSetter55_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> PropSetter56_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> PropSetter57_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> PropSetter58_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>> PropSetter59_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> PropSetter60_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> PropSetter61_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> PropSetter62_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> PropSetter63_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>> PropSetter64_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> PropSetter65_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> PropSetter66_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> PropSetter67_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> PropSetter68_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>> PropSetter69_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> PropSetter70_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> PropSetter71_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> PropSetter72_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> PropSetter73_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>> PropSetter74_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> PropSetter75_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> PropSetter76_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> PropSetter77_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> PropSetter78_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>> PropSetter79_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> PropSetter80_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> PropSetter81_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> PropSetter82_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> PropSetter83_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>> PropSetter84_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> PropSetter85_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> PropSetter86_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> PropSetter87_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> PropSetter88_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>> PropSetter89_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> PropSetter90_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> PropSetter91_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> PropSetter92_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> PropSetter93_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>> PropSetter94_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> PropSetter95_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> PropSetter96_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> PropSetter97_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> PropSetter98_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>> PropSetter99_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> PropSetter100_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> PropSetter101_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> PropSetter102_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> PropSetter103_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>), mi);
+        }
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>> PropSetter104_0()
+        {
+            global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
+            return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>>), mi);
+        }
     }
 }

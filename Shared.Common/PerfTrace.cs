@@ -1,0 +1,4 @@
+namespace Shared.Common.Diagnostics.PerfTrace;
+
+public class Entry { }
+public class PerfTraceResult { }
