@@ -184,9 +184,9 @@ internal sealed partial class TypeShapeProvider_QR : SourceGenTypeShapeProvider
         {
             PropertiesFactory = __CreateProperties_Country,
             ConstructorFactory = __CreateConstructor_Country,
+            Provider = this,
         };
 
-        shape.Provider = this;
         return shape;
     }
     public ITypeShape<global::Shared.Common.Entities.Country> Country => this.__Country ?? this.__Init_Singleton(ref this.__Country, this.__Create_Country());
