@@ -1,8 +1,4 @@
-using System;
-using System.Linq;
-using System.Reflection;
 using Nerdbank.MessagePack;
-using PolyType;
 using PolyType.SourceGenerator;
 using Shared.Common.Entities;
 using Xunit;
@@ -17,18 +13,7 @@ public class QrProviderTests
     [Fact]
     public void EveryShapeFieldTypeHasAWorkingShapeAndNoOtherTypeHasOne()
     {
-        var types = typeof(TypeShapeProvider_QR).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-            .Where(f => f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(ITypeShape<>))
-            .Select(f => f.FieldType.GetGenericArguments()[0]).ToList();
-        Assert.Equal(149, types.Count);
-        foreach (Type type in types)
-        {
-            ITypeShape shape = Provider.GetTypeShape(type);
-            Assert.True(shape?.Type == type, type.ToString());
-            object? value = type == typeof(DateTime) ? DateTime.UnixEpoch : type.IsValueType ? Activator.CreateInstance(type) : null;
-            Assert.Equal(value, Serializer.DeserializeObject(Serializer.SerializeObject(value, shape!), shape!));
-        }
-
+        TestHelpers.AssertEveryShapeFieldTypeHasAWorkingShape(Provider, 149);
         Assert.Null(Provider.GetTypeShape(typeof(DocumentLease)));
         Assert.Null(Provider.GetTypeShape(TestHelpers.TypeNamed("Shared.Common.Entities.Country")));
     }
@@ -38,17 +23,17 @@ public class QrProviderTests
     {
         var country = new Country { Iso2 = "BE", Iso3 = "BEL", Name = "Belgium", NumericCode = "056" };
         byte[] bytes = Serializer.Serialize(country, Provider.Country);
-        Country back = Serializer.Deserialize(bytes, Provider.Country)!;
+        Country back = Serializer.Deserialize(bytes, Provider.Country);
         Assert.Equal(("BE", "BEL", "Belgium", "056"), (back.Iso2, back.Iso3, back.Name, back.NumericCode));
         TestHelpers.AssertEachRequired(bytes, Provider.Country, "Iso2", "Iso3", "Name", "NumericCode");
 
         bytes = Serializer.Serialize(new ProductionState { Id = 3, Code = "RUN", Name = "Running" }, Provider.ProductionState);
-        ProductionState state = Serializer.Deserialize(bytes, Provider.ProductionState)!;
+        ProductionState state = Serializer.Deserialize(bytes, Provider.ProductionState);
         Assert.Equal((3, "RUN", "Running"), (state.Id, state.Code, state.Name));
         TestHelpers.AssertEachRequired(bytes, Provider.ProductionState, "Id", "Code", "Name");
 
         bytes = Serializer.Serialize(new ProductionRunSupplyStatus { Id = 2, Code = "ACT", Name = "Active" }, Provider.ProductionRunSupplyStatus);
-        ProductionRunSupplyStatus status = Serializer.Deserialize(bytes, Provider.ProductionRunSupplyStatus)!;
+        ProductionRunSupplyStatus status = Serializer.Deserialize(bytes, Provider.ProductionRunSupplyStatus);
         Assert.Equal((2, "ACT", "Active"), (status.Id, status.Code, status.Name));
         TestHelpers.AssertEachRequired(bytes, Provider.ProductionRunSupplyStatus, "Id", "Code", "Name");
     }
@@ -57,7 +42,7 @@ public class QrProviderTests
     public void WhatQrWritesSharedCommonReads()
     {
         var country = new Country { Iso2 = "NL", Iso3 = "NLD", Name = "Netherlands", NumericCode = "528" };
-        Country back = Serializer.Deserialize(Serializer.Serialize(country, Provider.Country), TypeShapeProvider_Shared_Common.Default.Country)!;
+        Country back = Serializer.Deserialize(Serializer.Serialize(country, Provider.Country), TypeShapeProvider_Shared_Common.Default.Country);
         Assert.Equal(("NL", "NLD", "Netherlands", "528"), (back.Iso2, back.Iso3, back.Name, back.NumericCode));
     }
 }

@@ -24,18 +24,7 @@ public class SharedCommonProviderTests
     [Fact]
     public void EveryShapeFieldTypeHasAWorkingShapeAndNoOtherTypeHasOne()
     {
-        var types = typeof(TypeShapeProvider_Shared_Common).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-            .Where(f => f.FieldType.IsGenericType && f.FieldType.GetGenericTypeDefinition() == typeof(ITypeShape<>))
-            .Select(f => f.FieldType.GetGenericArguments()[0]).ToList();
-        Assert.Equal(268, types.Count);
-        foreach (Type type in types)
-        {
-            ITypeShape shape = Provider.GetTypeShape(type);
-            Assert.True(shape?.Type == type, type.ToString());
-            object value = type == typeof(DateTime) ? DateTime.UnixEpoch : type.IsValueType ? Activator.CreateInstance(type) : null;
-            Assert.Equal(value, Serializer.DeserializeObject(Serializer.SerializeObject(value, shape), shape));
-        }
-
+        TestHelpers.AssertEveryShapeFieldTypeHasAWorkingShape(Provider, 268);
         Assert.Null(Provider.GetTypeShape(typeof(Uri)));
         Assert.Null(Provider.GetTypeShape(null));
         Assert.Null(Provider.GetTypeShape(TestHelpers.TypeNamed("Shared.Common.Entities.Customer")));
