@@ -8,6 +8,391 @@ namespace PolyType.SourceGenerator
     internal sealed partial class TypeShapeProvider_QR : PolyType.SourceGenModel.SourceGenTypeShapeProvider
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Employee(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.Employee)) return Employee;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Carrier(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.Carrier)) return Carrier;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_EggGraderLayingHouse(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.EggGraderLayingHouse)) return EggGraderLayingHouse;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_ProductHandlingUnitTypeMapping(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.ProductHandlingUnitTypeMapping)) return ProductHandlingUnitTypeMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_ProductionState(Type type)
+        {
+            if (type == typeof(Shared.Common.Entities.ProductionState)) return ProductionState;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductionBatch(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionBatch>)) return List_ProductionBatch;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_EggGraderProductMapping(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderProductMapping>)) return List_EggGraderProductMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_PackSpecOperationType(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecOperationType>)) return List_PackSpecOperationType;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_BOMLine(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.BOMLine>)) return List_BOMLine;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductionRunSupply(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunSupply>)) return List_ProductionRunSupply;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_SupplierProductType(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.SupplierProductType>)) return List_SupplierProductType;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_DocumentTypeDocumentStatusMapping(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentTypeDocumentStatusMapping>)) return List_DocumentTypeDocumentStatusMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_Terminal(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.Terminal>)) return List_Terminal;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_PackagingMaterialAllocation(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackagingMaterialAllocation>)) return List_PackagingMaterialAllocation;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_PackSpecWarehouse(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecWarehouse>)) return List_PackSpecWarehouse;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_PackSpecLevel(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecLevel>)) return List_PackSpecLevel;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductionRunBox(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunBox>)) return List_ProductionRunBox;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductionRunSupplyBatch(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunSupplyBatch>)) return List_ProductionRunSupplyBatch;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductEggSizeMapping(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductEggSizeMapping>)) return List_ProductEggSizeMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductUom(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductUom>)) return List_ProductUom;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_TerminalTemplateScreen(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.TerminalTemplateScreen>)) return List_TerminalTemplateScreen;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_CustomerAddress(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.CustomerAddress>)) return List_CustomerAddress;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_EggGraderEquipmentConsumable(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderEquipmentConsumable>)) return List_EggGraderEquipmentConsumable;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_DocumentLine(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentLine>)) return List_DocumentLine;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_Location(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.Location>)) return List_Location;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_TerminalDocumentTemplateRule(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.TerminalDocumentTemplateRule>)) return List_TerminalDocumentTemplateRule;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_EggGraderProduct(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderProduct>)) return List_EggGraderProduct;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_BOM(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.BOM>)) return List_BOM;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_Document(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.Document>)) return List_Document;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_DocumentProductionBatch(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentProductionBatch>)) return List_DocumentProductionBatch;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_PackSpecMaterial(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecMaterial>)) return List_PackSpecMaterial;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductionRunProductBatch(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunProductBatch>)) return List_ProductionRunProductBatch;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_DocumentLineAllocation(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentLineAllocation>)) return List_DocumentLineAllocation;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_PackSpecProduct(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.PackSpecProduct>)) return List_PackSpecProduct;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_HandlingUnitProduct(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.HandlingUnitProduct>)) return List_HandlingUnitProduct;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_DocumentStatusChange(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.DocumentStatusChange>)) return List_DocumentStatusChange;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductionRunProduct(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductionRunProduct>)) return List_ProductionRunProduct;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_UOM(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.UOM>)) return List_UOM;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_SupplierLayingHouse(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.SupplierLayingHouse>)) return List_SupplierLayingHouse;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_TerminalPrinter(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.TerminalPrinter>)) return List_TerminalPrinter;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_Product(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.Product>)) return List_Product;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductPackagingLine(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductPackagingLine>)) return List_ProductPackagingLine;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_EggGraderEquipment(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderEquipment>)) return List_EggGraderEquipment;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductSupplier(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductSupplier>)) return List_ProductSupplier;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductPackaging(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductPackaging>)) return List_ProductPackaging;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_EggGraderLayingHouse(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.EggGraderLayingHouse>)) return List_EggGraderLayingHouse;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_List_ProductHandlingUnitTypeMapping(Type type)
+        {
+            if (type == typeof(List<Shared.Common.Entities.ProductHandlingUnitTypeMapping>)) return List_ProductHandlingUnitTypeMapping;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Nullable_EggProducerTypeCode(Type type)
+        {
+            if (type == typeof(Nullable<Shared.Common.Enums.EggProducerTypeCode>)) return Nullable_EggProducerTypeCode;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Nullable_Decimal(Type type)
+        {
+            if (type == typeof(Nullable<decimal>)) return Nullable_Decimal;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Nullable_InfeedTypeCode(Type type)
+        {
+            if (type == typeof(Nullable<Shared.Common.Enums.InfeedTypeCode>)) return Nullable_InfeedTypeCode;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Nullable_StockMovementType(Type type)
+        {
+            if (type == typeof(Nullable<Data.Entities.Enums.StockMovementType>)) return Nullable_StockMovementType;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Nullable_DateTime(Type type)
+        {
+            if (type == typeof(Nullable<DateTime>)) return Nullable_DateTime;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Nullable_Int64(Type type)
+        {
+            if (type == typeof(Nullable<long>)) return Nullable_Int64;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Nullable_Int32(Type type)
+        {
+            if (type == typeof(Nullable<int>)) return Nullable_Int32;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private ITypeShape? __GetShape_Nullable_Guid(Type type)
+        {
+            if (type == typeof(Nullable<Guid>)) return Nullable_Guid;
+            return null;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
         private ITypeShape? __GetShape_Country(Type type)
         {
             if (type == typeof(Shared.Common.Entities.Country)) return Country;
@@ -662,391 +1047,6 @@ namespace PolyType.SourceGenerator
         private ITypeShape? __GetShape_Customer(Type type)
         {
             if (type == typeof(Shared.Common.Entities.Customer)) return Customer;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Employee(Type type)
-        {
-            if (type == typeof(Shared.Common.Entities.Employee)) return Employee;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Carrier(Type type)
-        {
-            if (type == typeof(Shared.Common.Entities.Carrier)) return Carrier;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_EggGraderLayingHouse(Type type)
-        {
-            if (type == typeof(Shared.Common.Entities.EggGraderLayingHouse)) return EggGraderLayingHouse;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_ProductHandlingUnitTypeMapping(Type type)
-        {
-            if (type == typeof(Shared.Common.Entities.ProductHandlingUnitTypeMapping)) return ProductHandlingUnitTypeMapping;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_ProductionState(Type type)
-        {
-            if (type == typeof(Shared.Common.Entities.ProductionState)) return ProductionState;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductionBatch(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductionBatch>)) return List_ProductionBatch;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_EggGraderProductMapping(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.EggGraderProductMapping>)) return List_EggGraderProductMapping;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_PackSpecOperationType(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.PackSpecOperationType>)) return List_PackSpecOperationType;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_BOMLine(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.BOMLine>)) return List_BOMLine;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductionRunSupply(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductionRunSupply>)) return List_ProductionRunSupply;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_SupplierProductType(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.SupplierProductType>)) return List_SupplierProductType;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_DocumentTypeDocumentStatusMapping(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.DocumentTypeDocumentStatusMapping>)) return List_DocumentTypeDocumentStatusMapping;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_Terminal(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.Terminal>)) return List_Terminal;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_PackagingMaterialAllocation(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.PackagingMaterialAllocation>)) return List_PackagingMaterialAllocation;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_PackSpecWarehouse(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.PackSpecWarehouse>)) return List_PackSpecWarehouse;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_PackSpecLevel(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.PackSpecLevel>)) return List_PackSpecLevel;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductionRunBox(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductionRunBox>)) return List_ProductionRunBox;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductionRunSupplyBatch(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductionRunSupplyBatch>)) return List_ProductionRunSupplyBatch;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductEggSizeMapping(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductEggSizeMapping>)) return List_ProductEggSizeMapping;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductUom(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductUom>)) return List_ProductUom;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_TerminalTemplateScreen(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.TerminalTemplateScreen>)) return List_TerminalTemplateScreen;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_CustomerAddress(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.CustomerAddress>)) return List_CustomerAddress;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_EggGraderEquipmentConsumable(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.EggGraderEquipmentConsumable>)) return List_EggGraderEquipmentConsumable;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_DocumentLine(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.DocumentLine>)) return List_DocumentLine;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_Location(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.Location>)) return List_Location;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_TerminalDocumentTemplateRule(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.TerminalDocumentTemplateRule>)) return List_TerminalDocumentTemplateRule;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_EggGraderProduct(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.EggGraderProduct>)) return List_EggGraderProduct;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_BOM(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.BOM>)) return List_BOM;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_Document(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.Document>)) return List_Document;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_DocumentProductionBatch(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.DocumentProductionBatch>)) return List_DocumentProductionBatch;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_PackSpecMaterial(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.PackSpecMaterial>)) return List_PackSpecMaterial;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductionRunProductBatch(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductionRunProductBatch>)) return List_ProductionRunProductBatch;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_DocumentLineAllocation(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.DocumentLineAllocation>)) return List_DocumentLineAllocation;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_PackSpecProduct(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.PackSpecProduct>)) return List_PackSpecProduct;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_HandlingUnitProduct(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.HandlingUnitProduct>)) return List_HandlingUnitProduct;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_DocumentStatusChange(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.DocumentStatusChange>)) return List_DocumentStatusChange;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductionRunProduct(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductionRunProduct>)) return List_ProductionRunProduct;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_UOM(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.UOM>)) return List_UOM;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_SupplierLayingHouse(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.SupplierLayingHouse>)) return List_SupplierLayingHouse;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_TerminalPrinter(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.TerminalPrinter>)) return List_TerminalPrinter;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_Product(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.Product>)) return List_Product;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductPackagingLine(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductPackagingLine>)) return List_ProductPackagingLine;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_EggGraderEquipment(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.EggGraderEquipment>)) return List_EggGraderEquipment;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductSupplier(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductSupplier>)) return List_ProductSupplier;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductPackaging(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductPackaging>)) return List_ProductPackaging;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_EggGraderLayingHouse(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.EggGraderLayingHouse>)) return List_EggGraderLayingHouse;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_List_ProductHandlingUnitTypeMapping(Type type)
-        {
-            if (type == typeof(List<Shared.Common.Entities.ProductHandlingUnitTypeMapping>)) return List_ProductHandlingUnitTypeMapping;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Nullable_EggProducerTypeCode(Type type)
-        {
-            if (type == typeof(Nullable<Shared.Common.Enums.EggProducerTypeCode>)) return Nullable_EggProducerTypeCode;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Nullable_Decimal(Type type)
-        {
-            if (type == typeof(Nullable<decimal>)) return Nullable_Decimal;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Nullable_InfeedTypeCode(Type type)
-        {
-            if (type == typeof(Nullable<Shared.Common.Enums.InfeedTypeCode>)) return Nullable_InfeedTypeCode;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Nullable_StockMovementType(Type type)
-        {
-            if (type == typeof(Nullable<Data.Entities.Enums.StockMovementType>)) return Nullable_StockMovementType;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Nullable_DateTime(Type type)
-        {
-            if (type == typeof(Nullable<DateTime>)) return Nullable_DateTime;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Nullable_Int64(Type type)
-        {
-            if (type == typeof(Nullable<long>)) return Nullable_Int64;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Nullable_Int32(Type type)
-        {
-            if (type == typeof(Nullable<int>)) return Nullable_Int32;
-            return null;
-        }
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private ITypeShape? __GetShape_Nullable_Guid(Type type)
-        {
-            if (type == typeof(Nullable<Guid>)) return Nullable_Guid;
             return null;
         }
 
