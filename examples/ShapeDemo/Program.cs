@@ -9,9 +9,10 @@ using Shared.Common;
 using Shared.Common.Entities;
 
 string[] members = ["Iso2", "Iso3", "Name", "NumericCode"];
-if (args.Length is > 0 and < 4)
+if (args.Length is > 0 and not 4)
 {
-    Console.Error.WriteLine($"Missing: {string.Join(", ", members.Skip(args.Length))}. Usage: ShapeDemo [{string.Join(" ", members)}]");
+    string fault = args.Length < 4 ? $"Missing: {string.Join(", ", members.Skip(args.Length))}" : $"Too many values: {string.Join(" ", args.Skip(4))}";
+    Console.Error.WriteLine($"{fault}. Usage: ShapeDemo [{string.Join(" ", members)}]");
     return 1;
 }
 
