@@ -149,7 +149,7 @@ namespace PolyType.SourceGenerator
             IsPublic = true,
         };
 
-        /// <summary>A page of T: Items is its required member, and every setter is one of the delegates that PropSetterN_0 made.</summary>
+        /// <summary>A page of T: Items is its required member, and every setter is a delegate made by its __CreateSetAccessor_PaginatedResult_T_Member method.</summary>
         private ITypeShape<PaginatedResult<T>> __CreatePaginatedResult<T>(Func<ITypeShape<List<T>>> items, ulong requiredMembersMask,
             Action<PaginatedResult<T>, int> setTotalItems, Action<PaginatedResult<T>, int> setPageSize, Action<PaginatedResult<T>, int> setTotalPages,
             Action<PaginatedResult<T>, int> setCurrentPage, Action<PaginatedResult<T>, List<T>> setItems)

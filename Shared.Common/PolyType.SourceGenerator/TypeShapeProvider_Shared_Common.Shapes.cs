@@ -284,155 +284,155 @@ namespace PolyType.SourceGenerator
                 case "System.Collections.Generic.List`1[Shared.Common.Entities.ProductUom]": return type == typeof(List<ProductUom>) ? List_ProductUom : null;
                 case "System.Collections.Generic.List`1[Shared.Common.Entities.PackSpecProduct]": return type == typeof(List<PackSpecProduct>) ? List_PackSpecProduct : null;
                 case "System.Collections.Generic.List`1[Shared.Common.SerializableOrderCriterion]": return type == typeof(List<SerializableOrderCriterion>) ? List_SerializableOrderCriterion : null;
-                case "System.Collections.Generic.List`1[Shared.Common.Entities.PackagingMaterialAllocation]": return GetTypeShape29(type);
-                case "System.Collections.Generic.List`1[Shared.Common.Entities.ProductionRun]": return GetTypeShape30(type);
-                case "System.Collections.Generic.List`1[Shared.Common.Entities.EggProductionSystem]": return GetTypeShape31(type);
-                case "System.Collections.Generic.IEnumerable`1[System.Guid]": return GetTypeShape32(type);
-                case "System.Collections.Generic.Dictionary`2[System.String,System.String]": return GetTypeShape33(type);
-                case "System.Nullable`1[Shared.Common.Enums.InfeedTypeCode]": return GetTypeShape34(type);
-                case "System.Nullable`1[Data.Entities.Enums.UomType]": return GetTypeShape35(type);
-                case "System.Nullable`1[Shared.Common.Enums.EggProducerTypeCode]": return GetTypeShape36(type);
-                case "System.Nullable`1[System.Decimal]": return GetTypeShape37(type);
-                case "System.Nullable`1[System.DateTime]": return GetTypeShape38(type);
-                case "System.Nullable`1[Data.Entities.Enums.StockMovementType]": return GetTypeShape39(type);
-                case "System.Nullable`1[System.Int64]": return GetTypeShape40(type);
-                case "System.Nullable`1[System.Boolean]": return GetTypeShape41(type);
-                case "System.Nullable`1[System.Int32]": return GetTypeShape42(type);
-                case "System.Nullable`1[System.Guid]": return GetTypeShape43(type);
+                case "System.Collections.Generic.List`1[Shared.Common.Entities.PackagingMaterialAllocation]": return __GetShape_List_PackagingMaterialAllocation(type);
+                case "System.Collections.Generic.List`1[Shared.Common.Entities.ProductionRun]": return __GetShape_List_ProductionRun(type);
+                case "System.Collections.Generic.List`1[Shared.Common.Entities.EggProductionSystem]": return __GetShape_List_EggProductionSystem(type);
+                case "System.Collections.Generic.IEnumerable`1[System.Guid]": return __GetShape_IEnumerable_Guid(type);
+                case "System.Collections.Generic.Dictionary`2[System.String,System.String]": return __GetShape_Dictionary_String_String(type);
+                case "System.Nullable`1[Shared.Common.Enums.InfeedTypeCode]": return __GetShape_Nullable_InfeedTypeCode(type);
+                case "System.Nullable`1[Data.Entities.Enums.UomType]": return __GetShape_Nullable_UomType(type);
+                case "System.Nullable`1[Shared.Common.Enums.EggProducerTypeCode]": return __GetShape_Nullable_EggProducerTypeCode(type);
+                case "System.Nullable`1[System.Decimal]": return __GetShape_Nullable_Decimal(type);
+                case "System.Nullable`1[System.DateTime]": return __GetShape_Nullable_DateTime(type);
+                case "System.Nullable`1[Data.Entities.Enums.StockMovementType]": return __GetShape_Nullable_StockMovementType(type);
+                case "System.Nullable`1[System.Int64]": return __GetShape_Nullable_Int64(type);
+                case "System.Nullable`1[System.Boolean]": return __GetShape_Nullable_Boolean(type);
+                case "System.Nullable`1[System.Int32]": return __GetShape_Nullable_Int32(type);
+                case "System.Nullable`1[System.Guid]": return __GetShape_Nullable_Guid(type);
                 default: return null;
             }
         }
 
-        public ITypeShape<object[]> Array_Object => __Array_Object ?? __Init_Singleton(ref __Array_Object, __CreateArray(Factory14));
-        public ITypeShape<byte[]> Array_Byte => __Array_Byte ?? __Init_Singleton(ref __Array_Byte, __CreateArray(Factory15));
-        public ITypeShape<string[]> Array_String => __Array_String ?? __Init_Singleton(ref __Array_String, __CreateArray(Factory16));
-        public ITypeShape<Dictionary<Guid, decimal>> Dictionary_Guid_Decimal => __Dictionary_Guid_Decimal ?? __Init_Singleton(ref __Dictionary_Guid_Decimal, __CreateDictionary(Factory17, Factory18));
+        public ITypeShape<object[]> Array_Object => __Array_Object ?? __Init_Singleton(ref __Array_Object, __CreateArray(GetElementShape_Object));
+        public ITypeShape<byte[]> Array_Byte => __Array_Byte ?? __Init_Singleton(ref __Array_Byte, __CreateArray(GetElementShape_Byte));
+        public ITypeShape<string[]> Array_String => __Array_String ?? __Init_Singleton(ref __Array_String, __CreateArray(GetElementShape_String));
+        public ITypeShape<Dictionary<Guid, decimal>> Dictionary_Guid_Decimal => __Dictionary_Guid_Decimal ?? __Init_Singleton(ref __Dictionary_Guid_Decimal, __CreateDictionary(GetKeyShape_Guid, GetValueShape_Decimal));
         public ITypeShape<PaginatedResult<Customer>> PaginatedResult_Customer => __PaginatedResult_Customer ?? __Init_Singleton(ref __PaginatedResult_Customer, __CreatePaginatedResult(() => List_Customer, __RequiredMembersMask_PaginatedResult_Customer,
-                __SetAccessor_PaginatedResult_Customer_TotalItems_Delegate ??= PropSetter0_0(),
-                __SetAccessor_PaginatedResult_Customer_PageSize_Delegate ??= PropSetter1_0(),
-                __SetAccessor_PaginatedResult_Customer_TotalPages_Delegate ??= PropSetter2_0(),
-                __SetAccessor_PaginatedResult_Customer_CurrentPage_Delegate ??= PropSetter3_0(),
-                __SetAccessor_PaginatedResult_Customer_Items_Delegate ??= PropSetter4_0()));
+                __SetAccessor_PaginatedResult_Customer_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Customer_TotalItems(),
+                __SetAccessor_PaginatedResult_Customer_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Customer_PageSize(),
+                __SetAccessor_PaginatedResult_Customer_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Customer_TotalPages(),
+                __SetAccessor_PaginatedResult_Customer_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Customer_CurrentPage(),
+                __SetAccessor_PaginatedResult_Customer_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Customer_Items()));
         public ITypeShape<PaginatedResult<Employee>> PaginatedResult_Employee => __PaginatedResult_Employee ?? __Init_Singleton(ref __PaginatedResult_Employee, __CreatePaginatedResult(() => List_Employee, __RequiredMembersMask_PaginatedResult_Employee,
-                __SetAccessor_PaginatedResult_Employee_TotalItems_Delegate ??= PropSetter5_0(),
-                __SetAccessor_PaginatedResult_Employee_PageSize_Delegate ??= PropSetter6_0(),
-                __SetAccessor_PaginatedResult_Employee_TotalPages_Delegate ??= PropSetter7_0(),
-                __SetAccessor_PaginatedResult_Employee_CurrentPage_Delegate ??= PropSetter8_0(),
-                __SetAccessor_PaginatedResult_Employee_Items_Delegate ??= PropSetter9_0()));
+                __SetAccessor_PaginatedResult_Employee_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Employee_TotalItems(),
+                __SetAccessor_PaginatedResult_Employee_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Employee_PageSize(),
+                __SetAccessor_PaginatedResult_Employee_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Employee_TotalPages(),
+                __SetAccessor_PaginatedResult_Employee_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Employee_CurrentPage(),
+                __SetAccessor_PaginatedResult_Employee_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Employee_Items()));
         public ITypeShape<PaginatedResult<HandlingUnitType>> PaginatedResult_HandlingUnitType => __PaginatedResult_HandlingUnitType ?? __Init_Singleton(ref __PaginatedResult_HandlingUnitType, __CreatePaginatedResult(() => List_HandlingUnitType, __RequiredMembersMask_PaginatedResult_HandlingUnitType,
-                __SetAccessor_PaginatedResult_HandlingUnitType_TotalItems_Delegate ??= PropSetter10_0(),
-                __SetAccessor_PaginatedResult_HandlingUnitType_PageSize_Delegate ??= PropSetter11_0(),
-                __SetAccessor_PaginatedResult_HandlingUnitType_TotalPages_Delegate ??= PropSetter12_0(),
-                __SetAccessor_PaginatedResult_HandlingUnitType_CurrentPage_Delegate ??= PropSetter13_0(),
-                __SetAccessor_PaginatedResult_HandlingUnitType_Items_Delegate ??= PropSetter14_0()));
+                __SetAccessor_PaginatedResult_HandlingUnitType_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_HandlingUnitType_TotalItems(),
+                __SetAccessor_PaginatedResult_HandlingUnitType_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_HandlingUnitType_PageSize(),
+                __SetAccessor_PaginatedResult_HandlingUnitType_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_HandlingUnitType_TotalPages(),
+                __SetAccessor_PaginatedResult_HandlingUnitType_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_HandlingUnitType_CurrentPage(),
+                __SetAccessor_PaginatedResult_HandlingUnitType_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_HandlingUnitType_Items()));
         public ITypeShape<PaginatedResult<EggGrader>> PaginatedResult_EggGrader => __PaginatedResult_EggGrader ?? __Init_Singleton(ref __PaginatedResult_EggGrader, __CreatePaginatedResult(() => List_EggGrader, __RequiredMembersMask_PaginatedResult_EggGrader,
-                __SetAccessor_PaginatedResult_EggGrader_TotalItems_Delegate ??= PropSetter15_0(),
-                __SetAccessor_PaginatedResult_EggGrader_PageSize_Delegate ??= PropSetter16_0(),
-                __SetAccessor_PaginatedResult_EggGrader_TotalPages_Delegate ??= PropSetter17_0(),
-                __SetAccessor_PaginatedResult_EggGrader_CurrentPage_Delegate ??= PropSetter18_0(),
-                __SetAccessor_PaginatedResult_EggGrader_Items_Delegate ??= PropSetter19_0()));
+                __SetAccessor_PaginatedResult_EggGrader_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_EggGrader_TotalItems(),
+                __SetAccessor_PaginatedResult_EggGrader_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_EggGrader_PageSize(),
+                __SetAccessor_PaginatedResult_EggGrader_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_EggGrader_TotalPages(),
+                __SetAccessor_PaginatedResult_EggGrader_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_EggGrader_CurrentPage(),
+                __SetAccessor_PaginatedResult_EggGrader_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_EggGrader_Items()));
         public ITypeShape<PaginatedResult<Supplier>> PaginatedResult_Supplier => __PaginatedResult_Supplier ?? __Init_Singleton(ref __PaginatedResult_Supplier, __CreatePaginatedResult(() => List_Supplier, __RequiredMembersMask_PaginatedResult_Supplier,
-                __SetAccessor_PaginatedResult_Supplier_TotalItems_Delegate ??= PropSetter20_0(),
-                __SetAccessor_PaginatedResult_Supplier_PageSize_Delegate ??= PropSetter21_0(),
-                __SetAccessor_PaginatedResult_Supplier_TotalPages_Delegate ??= PropSetter22_0(),
-                __SetAccessor_PaginatedResult_Supplier_CurrentPage_Delegate ??= PropSetter23_0(),
-                __SetAccessor_PaginatedResult_Supplier_Items_Delegate ??= PropSetter24_0()));
+                __SetAccessor_PaginatedResult_Supplier_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Supplier_TotalItems(),
+                __SetAccessor_PaginatedResult_Supplier_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Supplier_PageSize(),
+                __SetAccessor_PaginatedResult_Supplier_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Supplier_TotalPages(),
+                __SetAccessor_PaginatedResult_Supplier_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Supplier_CurrentPage(),
+                __SetAccessor_PaginatedResult_Supplier_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Supplier_Items()));
         public ITypeShape<PaginatedResult<EggSize>> PaginatedResult_EggSize => __PaginatedResult_EggSize ?? __Init_Singleton(ref __PaginatedResult_EggSize, __CreatePaginatedResult(() => List_EggSize, __RequiredMembersMask_PaginatedResult_EggSize,
-                __SetAccessor_PaginatedResult_EggSize_TotalItems_Delegate ??= PropSetter25_0(),
-                __SetAccessor_PaginatedResult_EggSize_PageSize_Delegate ??= PropSetter26_0(),
-                __SetAccessor_PaginatedResult_EggSize_TotalPages_Delegate ??= PropSetter27_0(),
-                __SetAccessor_PaginatedResult_EggSize_CurrentPage_Delegate ??= PropSetter28_0(),
-                __SetAccessor_PaginatedResult_EggSize_Items_Delegate ??= PropSetter29_0()));
+                __SetAccessor_PaginatedResult_EggSize_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_EggSize_TotalItems(),
+                __SetAccessor_PaginatedResult_EggSize_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_EggSize_PageSize(),
+                __SetAccessor_PaginatedResult_EggSize_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_EggSize_TotalPages(),
+                __SetAccessor_PaginatedResult_EggSize_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_EggSize_CurrentPage(),
+                __SetAccessor_PaginatedResult_EggSize_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_EggSize_Items()));
         public ITypeShape<PaginatedResult<UOM>> PaginatedResult_UOM => __PaginatedResult_UOM ?? __Init_Singleton(ref __PaginatedResult_UOM, __CreatePaginatedResult(() => List_UOM, __RequiredMembersMask_PaginatedResult_UOM,
-                __SetAccessor_PaginatedResult_UOM_TotalItems_Delegate ??= PropSetter30_0(),
-                __SetAccessor_PaginatedResult_UOM_PageSize_Delegate ??= PropSetter31_0(),
-                __SetAccessor_PaginatedResult_UOM_TotalPages_Delegate ??= PropSetter32_0(),
-                __SetAccessor_PaginatedResult_UOM_CurrentPage_Delegate ??= PropSetter33_0(),
-                __SetAccessor_PaginatedResult_UOM_Items_Delegate ??= PropSetter34_0()));
+                __SetAccessor_PaginatedResult_UOM_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_UOM_TotalItems(),
+                __SetAccessor_PaginatedResult_UOM_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_UOM_PageSize(),
+                __SetAccessor_PaginatedResult_UOM_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_UOM_TotalPages(),
+                __SetAccessor_PaginatedResult_UOM_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_UOM_CurrentPage(),
+                __SetAccessor_PaginatedResult_UOM_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_UOM_Items()));
         public ITypeShape<PaginatedResult<Carrier>> PaginatedResult_Carrier => __PaginatedResult_Carrier ?? __Init_Singleton(ref __PaginatedResult_Carrier, __CreatePaginatedResult(() => List_Carrier, __RequiredMembersMask_PaginatedResult_Carrier,
-                __SetAccessor_PaginatedResult_Carrier_TotalItems_Delegate ??= PropSetter35_0(),
-                __SetAccessor_PaginatedResult_Carrier_PageSize_Delegate ??= PropSetter36_0(),
-                __SetAccessor_PaginatedResult_Carrier_TotalPages_Delegate ??= PropSetter37_0(),
-                __SetAccessor_PaginatedResult_Carrier_CurrentPage_Delegate ??= PropSetter38_0(),
-                __SetAccessor_PaginatedResult_Carrier_Items_Delegate ??= PropSetter39_0()));
+                __SetAccessor_PaginatedResult_Carrier_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Carrier_TotalItems(),
+                __SetAccessor_PaginatedResult_Carrier_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Carrier_PageSize(),
+                __SetAccessor_PaginatedResult_Carrier_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Carrier_TotalPages(),
+                __SetAccessor_PaginatedResult_Carrier_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Carrier_CurrentPage(),
+                __SetAccessor_PaginatedResult_Carrier_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Carrier_Items()));
         public ITypeShape<PaginatedResult<Driver>> PaginatedResult_Driver => __PaginatedResult_Driver ?? __Init_Singleton(ref __PaginatedResult_Driver, __CreatePaginatedResult(() => List_Driver, __RequiredMembersMask_PaginatedResult_Driver,
-                __SetAccessor_PaginatedResult_Driver_TotalItems_Delegate ??= PropSetter40_0(),
-                __SetAccessor_PaginatedResult_Driver_PageSize_Delegate ??= PropSetter41_0(),
-                __SetAccessor_PaginatedResult_Driver_TotalPages_Delegate ??= PropSetter42_0(),
-                __SetAccessor_PaginatedResult_Driver_CurrentPage_Delegate ??= PropSetter43_0(),
-                __SetAccessor_PaginatedResult_Driver_Items_Delegate ??= PropSetter44_0()));
+                __SetAccessor_PaginatedResult_Driver_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Driver_TotalItems(),
+                __SetAccessor_PaginatedResult_Driver_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Driver_PageSize(),
+                __SetAccessor_PaginatedResult_Driver_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Driver_TotalPages(),
+                __SetAccessor_PaginatedResult_Driver_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Driver_CurrentPage(),
+                __SetAccessor_PaginatedResult_Driver_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Driver_Items()));
         public ITypeShape<PaginatedResult<Location>> PaginatedResult_Location => __PaginatedResult_Location ?? __Init_Singleton(ref __PaginatedResult_Location, __CreatePaginatedResult(() => List_Location, __RequiredMembersMask_PaginatedResult_Location,
-                __SetAccessor_PaginatedResult_Location_TotalItems_Delegate ??= PropSetter45_0(),
-                __SetAccessor_PaginatedResult_Location_PageSize_Delegate ??= PropSetter46_0(),
-                __SetAccessor_PaginatedResult_Location_TotalPages_Delegate ??= PropSetter47_0(),
-                __SetAccessor_PaginatedResult_Location_CurrentPage_Delegate ??= PropSetter48_0(),
-                __SetAccessor_PaginatedResult_Location_Items_Delegate ??= PropSetter49_0()));
+                __SetAccessor_PaginatedResult_Location_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Location_TotalItems(),
+                __SetAccessor_PaginatedResult_Location_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Location_PageSize(),
+                __SetAccessor_PaginatedResult_Location_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Location_TotalPages(),
+                __SetAccessor_PaginatedResult_Location_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Location_CurrentPage(),
+                __SetAccessor_PaginatedResult_Location_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Location_Items()));
         public ITypeShape<PaginatedResult<User>> PaginatedResult_User => __PaginatedResult_User ?? __Init_Singleton(ref __PaginatedResult_User, __CreatePaginatedResult(() => List_User, __RequiredMembersMask_PaginatedResult_User,
-                __SetAccessor_PaginatedResult_User_TotalItems_Delegate ??= PropSetter50_0(),
-                __SetAccessor_PaginatedResult_User_PageSize_Delegate ??= PropSetter51_0(),
-                __SetAccessor_PaginatedResult_User_TotalPages_Delegate ??= PropSetter52_0(),
-                __SetAccessor_PaginatedResult_User_CurrentPage_Delegate ??= PropSetter53_0(),
-                __SetAccessor_PaginatedResult_User_Items_Delegate ??= PropSetter54_0()));
+                __SetAccessor_PaginatedResult_User_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_User_TotalItems(),
+                __SetAccessor_PaginatedResult_User_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_User_PageSize(),
+                __SetAccessor_PaginatedResult_User_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_User_TotalPages(),
+                __SetAccessor_PaginatedResult_User_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_User_CurrentPage(),
+                __SetAccessor_PaginatedResult_User_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_User_Items()));
         public ITypeShape<PaginatedResult<TerminalTemplate>> PaginatedResult_TerminalTemplate => __PaginatedResult_TerminalTemplate ?? __Init_Singleton(ref __PaginatedResult_TerminalTemplate, __CreatePaginatedResult(() => List_TerminalTemplate, __RequiredMembersMask_PaginatedResult_TerminalTemplate,
-                __SetAccessor_PaginatedResult_TerminalTemplate_TotalItems_Delegate ??= PropSetter55_0(),
-                __SetAccessor_PaginatedResult_TerminalTemplate_PageSize_Delegate ??= PropSetter56_0(),
-                __SetAccessor_PaginatedResult_TerminalTemplate_TotalPages_Delegate ??= PropSetter57_0(),
-                __SetAccessor_PaginatedResult_TerminalTemplate_CurrentPage_Delegate ??= PropSetter58_0(),
-                __SetAccessor_PaginatedResult_TerminalTemplate_Items_Delegate ??= PropSetter59_0()));
+                __SetAccessor_PaginatedResult_TerminalTemplate_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_TerminalTemplate_TotalItems(),
+                __SetAccessor_PaginatedResult_TerminalTemplate_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_TerminalTemplate_PageSize(),
+                __SetAccessor_PaginatedResult_TerminalTemplate_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_TerminalTemplate_TotalPages(),
+                __SetAccessor_PaginatedResult_TerminalTemplate_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_TerminalTemplate_CurrentPage(),
+                __SetAccessor_PaginatedResult_TerminalTemplate_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_TerminalTemplate_Items()));
         public ITypeShape<PaginatedResult<Terminal>> PaginatedResult_Terminal => __PaginatedResult_Terminal ?? __Init_Singleton(ref __PaginatedResult_Terminal, __CreatePaginatedResult(() => List_Terminal, __RequiredMembersMask_PaginatedResult_Terminal,
-                __SetAccessor_PaginatedResult_Terminal_TotalItems_Delegate ??= PropSetter60_0(),
-                __SetAccessor_PaginatedResult_Terminal_PageSize_Delegate ??= PropSetter61_0(),
-                __SetAccessor_PaginatedResult_Terminal_TotalPages_Delegate ??= PropSetter62_0(),
-                __SetAccessor_PaginatedResult_Terminal_CurrentPage_Delegate ??= PropSetter63_0(),
-                __SetAccessor_PaginatedResult_Terminal_Items_Delegate ??= PropSetter64_0()));
+                __SetAccessor_PaginatedResult_Terminal_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Terminal_TotalItems(),
+                __SetAccessor_PaginatedResult_Terminal_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Terminal_PageSize(),
+                __SetAccessor_PaginatedResult_Terminal_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Terminal_TotalPages(),
+                __SetAccessor_PaginatedResult_Terminal_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Terminal_CurrentPage(),
+                __SetAccessor_PaginatedResult_Terminal_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Terminal_Items()));
         public ITypeShape<PaginatedResult<Product>> PaginatedResult_Product => __PaginatedResult_Product ?? __Init_Singleton(ref __PaginatedResult_Product, __CreatePaginatedResult(() => List_Product, __RequiredMembersMask_PaginatedResult_Product,
-                __SetAccessor_PaginatedResult_Product_TotalItems_Delegate ??= PropSetter65_0(),
-                __SetAccessor_PaginatedResult_Product_PageSize_Delegate ??= PropSetter66_0(),
-                __SetAccessor_PaginatedResult_Product_TotalPages_Delegate ??= PropSetter67_0(),
-                __SetAccessor_PaginatedResult_Product_CurrentPage_Delegate ??= PropSetter68_0(),
-                __SetAccessor_PaginatedResult_Product_Items_Delegate ??= PropSetter69_0()));
+                __SetAccessor_PaginatedResult_Product_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Product_TotalItems(),
+                __SetAccessor_PaginatedResult_Product_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Product_PageSize(),
+                __SetAccessor_PaginatedResult_Product_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Product_TotalPages(),
+                __SetAccessor_PaginatedResult_Product_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Product_CurrentPage(),
+                __SetAccessor_PaginatedResult_Product_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Product_Items()));
         public ITypeShape<PaginatedResult<PackSpec>> PaginatedResult_PackSpec => __PaginatedResult_PackSpec ?? __Init_Singleton(ref __PaginatedResult_PackSpec, __CreatePaginatedResult(() => List_PackSpec, __RequiredMembersMask_PaginatedResult_PackSpec,
-                __SetAccessor_PaginatedResult_PackSpec_TotalItems_Delegate ??= PropSetter70_0(),
-                __SetAccessor_PaginatedResult_PackSpec_PageSize_Delegate ??= PropSetter71_0(),
-                __SetAccessor_PaginatedResult_PackSpec_TotalPages_Delegate ??= PropSetter72_0(),
-                __SetAccessor_PaginatedResult_PackSpec_CurrentPage_Delegate ??= PropSetter73_0(),
-                __SetAccessor_PaginatedResult_PackSpec_Items_Delegate ??= PropSetter74_0()));
+                __SetAccessor_PaginatedResult_PackSpec_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_PackSpec_TotalItems(),
+                __SetAccessor_PaginatedResult_PackSpec_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_PackSpec_PageSize(),
+                __SetAccessor_PaginatedResult_PackSpec_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_PackSpec_TotalPages(),
+                __SetAccessor_PaginatedResult_PackSpec_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_PackSpec_CurrentPage(),
+                __SetAccessor_PaginatedResult_PackSpec_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_PackSpec_Items()));
         public ITypeShape<PaginatedResult<ProductHandlingUnitTypeMapping>> PaginatedResult_ProductHandlingUnitTypeMapping => __PaginatedResult_ProductHandlingUnitTypeMapping ?? __Init_Singleton(ref __PaginatedResult_ProductHandlingUnitTypeMapping, __CreatePaginatedResult(() => List_ProductHandlingUnitTypeMapping, __RequiredMembersMask_PaginatedResult_ProductHandlingUnitTypeMapping,
-                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalItems_Delegate ??= PropSetter75_0(),
-                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_PageSize_Delegate ??= PropSetter76_0(),
-                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalPages_Delegate ??= PropSetter77_0(),
-                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_CurrentPage_Delegate ??= PropSetter78_0(),
-                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_Items_Delegate ??= PropSetter79_0()));
+                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalItems(),
+                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_PageSize(),
+                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalPages(),
+                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_CurrentPage(),
+                __SetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_Items()));
         public ITypeShape<PaginatedResult<Series>> PaginatedResult_Series => __PaginatedResult_Series ?? __Init_Singleton(ref __PaginatedResult_Series, __CreatePaginatedResult(() => List_Series, __RequiredMembersMask_PaginatedResult_Series,
-                __SetAccessor_PaginatedResult_Series_TotalItems_Delegate ??= PropSetter80_0(),
-                __SetAccessor_PaginatedResult_Series_PageSize_Delegate ??= PropSetter81_0(),
-                __SetAccessor_PaginatedResult_Series_TotalPages_Delegate ??= PropSetter82_0(),
-                __SetAccessor_PaginatedResult_Series_CurrentPage_Delegate ??= PropSetter83_0(),
-                __SetAccessor_PaginatedResult_Series_Items_Delegate ??= PropSetter84_0()));
+                __SetAccessor_PaginatedResult_Series_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Series_TotalItems(),
+                __SetAccessor_PaginatedResult_Series_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Series_PageSize(),
+                __SetAccessor_PaginatedResult_Series_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Series_TotalPages(),
+                __SetAccessor_PaginatedResult_Series_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Series_CurrentPage(),
+                __SetAccessor_PaginatedResult_Series_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Series_Items()));
         public ITypeShape<PaginatedResult<Lot>> PaginatedResult_Lot => __PaginatedResult_Lot ?? __Init_Singleton(ref __PaginatedResult_Lot, __CreatePaginatedResult(() => List_Lot, __RequiredMembersMask_PaginatedResult_Lot,
-                __SetAccessor_PaginatedResult_Lot_TotalItems_Delegate ??= PropSetter85_0(),
-                __SetAccessor_PaginatedResult_Lot_PageSize_Delegate ??= PropSetter86_0(),
-                __SetAccessor_PaginatedResult_Lot_TotalPages_Delegate ??= PropSetter87_0(),
-                __SetAccessor_PaginatedResult_Lot_CurrentPage_Delegate ??= PropSetter88_0(),
-                __SetAccessor_PaginatedResult_Lot_Items_Delegate ??= PropSetter89_0()));
+                __SetAccessor_PaginatedResult_Lot_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Lot_TotalItems(),
+                __SetAccessor_PaginatedResult_Lot_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Lot_PageSize(),
+                __SetAccessor_PaginatedResult_Lot_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Lot_TotalPages(),
+                __SetAccessor_PaginatedResult_Lot_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Lot_CurrentPage(),
+                __SetAccessor_PaginatedResult_Lot_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Lot_Items()));
         public ITypeShape<PaginatedResult<Document>> PaginatedResult_Document => __PaginatedResult_Document ?? __Init_Singleton(ref __PaginatedResult_Document, __CreatePaginatedResult(() => List_Document, __RequiredMembersMask_PaginatedResult_Document,
-                __SetAccessor_PaginatedResult_Document_TotalItems_Delegate ??= PropSetter90_0(),
-                __SetAccessor_PaginatedResult_Document_PageSize_Delegate ??= PropSetter91_0(),
-                __SetAccessor_PaginatedResult_Document_TotalPages_Delegate ??= PropSetter92_0(),
-                __SetAccessor_PaginatedResult_Document_CurrentPage_Delegate ??= PropSetter93_0(),
-                __SetAccessor_PaginatedResult_Document_Items_Delegate ??= PropSetter94_0()));
+                __SetAccessor_PaginatedResult_Document_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Document_TotalItems(),
+                __SetAccessor_PaginatedResult_Document_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Document_PageSize(),
+                __SetAccessor_PaginatedResult_Document_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Document_TotalPages(),
+                __SetAccessor_PaginatedResult_Document_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Document_CurrentPage(),
+                __SetAccessor_PaginatedResult_Document_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Document_Items()));
         public ITypeShape<PaginatedResult<Vehicle>> PaginatedResult_Vehicle => __PaginatedResult_Vehicle ?? __Init_Singleton(ref __PaginatedResult_Vehicle, __CreatePaginatedResult(() => List_Vehicle, __RequiredMembersMask_PaginatedResult_Vehicle,
-                __SetAccessor_PaginatedResult_Vehicle_TotalItems_Delegate ??= PropSetter95_0(),
-                __SetAccessor_PaginatedResult_Vehicle_PageSize_Delegate ??= PropSetter96_0(),
-                __SetAccessor_PaginatedResult_Vehicle_TotalPages_Delegate ??= PropSetter97_0(),
-                __SetAccessor_PaginatedResult_Vehicle_CurrentPage_Delegate ??= PropSetter98_0(),
-                __SetAccessor_PaginatedResult_Vehicle_Items_Delegate ??= PropSetter99_0()));
+                __SetAccessor_PaginatedResult_Vehicle_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_Vehicle_TotalItems(),
+                __SetAccessor_PaginatedResult_Vehicle_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_Vehicle_PageSize(),
+                __SetAccessor_PaginatedResult_Vehicle_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_Vehicle_TotalPages(),
+                __SetAccessor_PaginatedResult_Vehicle_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_Vehicle_CurrentPage(),
+                __SetAccessor_PaginatedResult_Vehicle_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_Vehicle_Items()));
         public ITypeShape<PaginatedResult<TradeLot>> PaginatedResult_TradeLot => __PaginatedResult_TradeLot ?? __Init_Singleton(ref __PaginatedResult_TradeLot, __CreatePaginatedResult(() => List_TradeLot, __RequiredMembersMask_PaginatedResult_TradeLot,
-                __SetAccessor_PaginatedResult_TradeLot_TotalItems_Delegate ??= PropSetter100_0(),
-                __SetAccessor_PaginatedResult_TradeLot_PageSize_Delegate ??= PropSetter101_0(),
-                __SetAccessor_PaginatedResult_TradeLot_TotalPages_Delegate ??= PropSetter102_0(),
-                __SetAccessor_PaginatedResult_TradeLot_CurrentPage_Delegate ??= PropSetter103_0(),
-                __SetAccessor_PaginatedResult_TradeLot_Items_Delegate ??= PropSetter104_0()));
+                __SetAccessor_PaginatedResult_TradeLot_TotalItems_Delegate ??= __CreateSetAccessor_PaginatedResult_TradeLot_TotalItems(),
+                __SetAccessor_PaginatedResult_TradeLot_PageSize_Delegate ??= __CreateSetAccessor_PaginatedResult_TradeLot_PageSize(),
+                __SetAccessor_PaginatedResult_TradeLot_TotalPages_Delegate ??= __CreateSetAccessor_PaginatedResult_TradeLot_TotalPages(),
+                __SetAccessor_PaginatedResult_TradeLot_CurrentPage_Delegate ??= __CreateSetAccessor_PaginatedResult_TradeLot_CurrentPage(),
+                __SetAccessor_PaginatedResult_TradeLot_Items_Delegate ??= __CreateSetAccessor_PaginatedResult_TradeLot_Items()));
         public ITypeShape<object> Object => __Object ?? __Init_Singleton(ref __Object, __CreateValue<object>());
         public ITypeShape<InfeedTypeCode> InfeedTypeCode => __InfeedTypeCode ?? __Init_Singleton(ref __InfeedTypeCode, __CreateEnum<InfeedTypeCode>());
         public ITypeShape<EggGraderProductionSystemMapping> EggGraderProductionSystemMapping => __EggGraderProductionSystemMapping ?? __Init_Singleton(ref __EggGraderProductionSystemMapping, __CreateObject<EggGraderProductionSystemMapping>());

@@ -11,7 +11,7 @@ namespace PolyType.SourceGenerator
     internal sealed partial class TypeShapeProvider_Shared_Common : global::PolyType.SourceGenModel.SourceGenTypeShapeProvider
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape29(global::System.Type type)
+        private ITypeShape? __GetShape_List_PackagingMaterialAllocation(global::System.Type type)
         {
             if (type != typeof(global::System.Collections.Generic.List<global::Shared.Common.Entities.PackagingMaterialAllocation>))
                 return null;
@@ -20,7 +20,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape30(global::System.Type type)
+        private ITypeShape? __GetShape_List_ProductionRun(global::System.Type type)
         {
             if (type != typeof(global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductionRun>))
                 return null;
@@ -29,7 +29,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape31(global::System.Type type)
+        private ITypeShape? __GetShape_List_EggProductionSystem(global::System.Type type)
         {
             if (type != typeof(global::System.Collections.Generic.List<global::Shared.Common.Entities.EggProductionSystem>))
                 return null;
@@ -38,7 +38,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape32(global::System.Type type)
+        private ITypeShape? __GetShape_IEnumerable_Guid(global::System.Type type)
         {
             if (type != typeof(global::System.Collections.Generic.IEnumerable<global::System.Guid>))
                 return null;
@@ -47,7 +47,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape33(global::System.Type type)
+        private ITypeShape? __GetShape_Dictionary_String_String(global::System.Type type)
         {
             if (type != typeof(global::System.Collections.Generic.Dictionary<string, string>))
                 return null;
@@ -56,7 +56,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape34(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_InfeedTypeCode(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<global::Shared.Common.Enums.InfeedTypeCode>))
                 return null;
@@ -65,7 +65,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape35(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_UomType(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<global::Data.Entities.Enums.UomType>))
                 return null;
@@ -74,7 +74,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape36(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_EggProducerTypeCode(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<global::Shared.Common.Enums.EggProducerTypeCode>))
                 return null;
@@ -83,7 +83,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape37(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_Decimal(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<decimal>))
                 return null;
@@ -92,7 +92,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape38(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_DateTime(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<global::System.DateTime>))
                 return null;
@@ -101,7 +101,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape39(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_StockMovementType(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<global::Data.Entities.Enums.StockMovementType>))
                 return null;
@@ -110,7 +110,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape40(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_Int64(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<long>))
                 return null;
@@ -119,7 +119,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape41(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_Boolean(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<bool>))
                 return null;
@@ -128,7 +128,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape42(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_Int32(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<int>))
                 return null;
@@ -137,7 +137,7 @@ namespace PolyType.SourceGenerator
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private ITypeShape? GetTypeShape43(global::System.Type type)
+        private ITypeShape? __GetShape_Nullable_Guid(global::System.Type type)
         {
             if (type != typeof(global::System.Nullable<global::System.Guid>))
                 return null;
@@ -145,532 +145,532 @@ namespace PolyType.SourceGenerator
             return Nullable_Guid;
         }
 
-        private ITypeShape<object> Factory14() => Object;
-        private ITypeShape<byte> Factory15() => Byte;
-        private ITypeShape<string> Factory16() => String;
-        private ITypeShape<global::System.Guid> Factory17() => Guid;
-        private ITypeShape<decimal> Factory18() => Decimal;
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> PropSetter0_0()
+        private ITypeShape<object> GetElementShape_Object() => Object;
+        private ITypeShape<byte> GetElementShape_Byte() => Byte;
+        private ITypeShape<string> GetElementShape_String() => String;
+        private ITypeShape<global::System.Guid> GetKeyShape_Guid() => Guid;
+        private ITypeShape<decimal> GetValueShape_Decimal() => Decimal;
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> __CreateSetAccessor_PaginatedResult_Customer_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> PropSetter1_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> __CreateSetAccessor_PaginatedResult_Customer_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> PropSetter2_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> __CreateSetAccessor_PaginatedResult_Customer_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> PropSetter3_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int> __CreateSetAccessor_PaginatedResult_Customer_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Customer>> PropSetter4_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Customer>> __CreateSetAccessor_PaginatedResult_Customer_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Customer>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Customer>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Customer>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> PropSetter5_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> __CreateSetAccessor_PaginatedResult_Employee_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> PropSetter6_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> __CreateSetAccessor_PaginatedResult_Employee_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> PropSetter7_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> __CreateSetAccessor_PaginatedResult_Employee_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> PropSetter8_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int> __CreateSetAccessor_PaginatedResult_Employee_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Employee>> PropSetter9_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Employee>> __CreateSetAccessor_PaginatedResult_Employee_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Employee>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Employee>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Employee>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> PropSetter10_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> __CreateSetAccessor_PaginatedResult_HandlingUnitType_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> PropSetter11_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> __CreateSetAccessor_PaginatedResult_HandlingUnitType_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> PropSetter12_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> __CreateSetAccessor_PaginatedResult_HandlingUnitType_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> PropSetter13_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int> __CreateSetAccessor_PaginatedResult_HandlingUnitType_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnitType>> PropSetter14_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnitType>> __CreateSetAccessor_PaginatedResult_HandlingUnitType_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnitType>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.HandlingUnitType>, global::System.Collections.Generic.List<global::Shared.Common.Entities.HandlingUnitType>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> PropSetter15_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> __CreateSetAccessor_PaginatedResult_EggGrader_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> PropSetter16_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> __CreateSetAccessor_PaginatedResult_EggGrader_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> PropSetter17_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> __CreateSetAccessor_PaginatedResult_EggGrader_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> PropSetter18_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int> __CreateSetAccessor_PaginatedResult_EggGrader_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGrader>> PropSetter19_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGrader>> __CreateSetAccessor_PaginatedResult_EggGrader_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGrader>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggGrader>, global::System.Collections.Generic.List<global::Shared.Common.Entities.EggGrader>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> PropSetter20_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> __CreateSetAccessor_PaginatedResult_Supplier_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> PropSetter21_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> __CreateSetAccessor_PaginatedResult_Supplier_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> PropSetter22_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> __CreateSetAccessor_PaginatedResult_Supplier_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> PropSetter23_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int> __CreateSetAccessor_PaginatedResult_Supplier_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Supplier>> PropSetter24_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Supplier>> __CreateSetAccessor_PaginatedResult_Supplier_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Supplier>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Supplier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Supplier>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> PropSetter25_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> __CreateSetAccessor_PaginatedResult_EggSize_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> PropSetter26_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> __CreateSetAccessor_PaginatedResult_EggSize_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> PropSetter27_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> __CreateSetAccessor_PaginatedResult_EggSize_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> PropSetter28_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int> __CreateSetAccessor_PaginatedResult_EggSize_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, global::System.Collections.Generic.List<global::Shared.Common.Entities.EggSize>> PropSetter29_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, global::System.Collections.Generic.List<global::Shared.Common.Entities.EggSize>> __CreateSetAccessor_PaginatedResult_EggSize_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, global::System.Collections.Generic.List<global::Shared.Common.Entities.EggSize>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.EggSize>, global::System.Collections.Generic.List<global::Shared.Common.Entities.EggSize>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> PropSetter30_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> __CreateSetAccessor_PaginatedResult_UOM_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> PropSetter31_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> __CreateSetAccessor_PaginatedResult_UOM_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> PropSetter32_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> __CreateSetAccessor_PaginatedResult_UOM_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> PropSetter33_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int> __CreateSetAccessor_PaginatedResult_UOM_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>> PropSetter34_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>> __CreateSetAccessor_PaginatedResult_UOM_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.UOM>, global::System.Collections.Generic.List<global::Shared.Common.Entities.UOM>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> PropSetter35_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> __CreateSetAccessor_PaginatedResult_Carrier_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> PropSetter36_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> __CreateSetAccessor_PaginatedResult_Carrier_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> PropSetter37_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> __CreateSetAccessor_PaginatedResult_Carrier_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> PropSetter38_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int> __CreateSetAccessor_PaginatedResult_Carrier_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>> PropSetter39_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>> __CreateSetAccessor_PaginatedResult_Carrier_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Carrier>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Carrier>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> PropSetter40_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> __CreateSetAccessor_PaginatedResult_Driver_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> PropSetter41_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> __CreateSetAccessor_PaginatedResult_Driver_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> PropSetter42_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> __CreateSetAccessor_PaginatedResult_Driver_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> PropSetter43_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int> __CreateSetAccessor_PaginatedResult_Driver_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>> PropSetter44_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>> __CreateSetAccessor_PaginatedResult_Driver_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Driver>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Driver>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> PropSetter45_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> __CreateSetAccessor_PaginatedResult_Location_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> PropSetter46_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> __CreateSetAccessor_PaginatedResult_Location_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> PropSetter47_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> __CreateSetAccessor_PaginatedResult_Location_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> PropSetter48_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int> __CreateSetAccessor_PaginatedResult_Location_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>> PropSetter49_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>> __CreateSetAccessor_PaginatedResult_Location_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Location>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Location>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> PropSetter50_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> __CreateSetAccessor_PaginatedResult_User_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> PropSetter51_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> __CreateSetAccessor_PaginatedResult_User_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> PropSetter52_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> __CreateSetAccessor_PaginatedResult_User_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> PropSetter53_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int> __CreateSetAccessor_PaginatedResult_User_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, global::System.Collections.Generic.List<global::Shared.Common.Entities.User>> PropSetter54_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, global::System.Collections.Generic.List<global::Shared.Common.Entities.User>> __CreateSetAccessor_PaginatedResult_User_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, global::System.Collections.Generic.List<global::Shared.Common.Entities.User>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.User>, global::System.Collections.Generic.List<global::Shared.Common.Entities.User>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> PropSetter55_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> __CreateSetAccessor_PaginatedResult_TerminalTemplate_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> PropSetter56_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> __CreateSetAccessor_PaginatedResult_TerminalTemplate_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> PropSetter57_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> __CreateSetAccessor_PaginatedResult_TerminalTemplate_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> PropSetter58_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int> __CreateSetAccessor_PaginatedResult_TerminalTemplate_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>> PropSetter59_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>> __CreateSetAccessor_PaginatedResult_TerminalTemplate_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TerminalTemplate>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TerminalTemplate>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> PropSetter60_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> __CreateSetAccessor_PaginatedResult_Terminal_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> PropSetter61_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> __CreateSetAccessor_PaginatedResult_Terminal_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> PropSetter62_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> __CreateSetAccessor_PaginatedResult_Terminal_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> PropSetter63_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int> __CreateSetAccessor_PaginatedResult_Terminal_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>> PropSetter64_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>> __CreateSetAccessor_PaginatedResult_Terminal_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Terminal>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Terminal>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> PropSetter65_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> __CreateSetAccessor_PaginatedResult_Product_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> PropSetter66_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> __CreateSetAccessor_PaginatedResult_Product_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> PropSetter67_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> __CreateSetAccessor_PaginatedResult_Product_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> PropSetter68_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int> __CreateSetAccessor_PaginatedResult_Product_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>> PropSetter69_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>> __CreateSetAccessor_PaginatedResult_Product_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Product>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Product>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> PropSetter70_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> __CreateSetAccessor_PaginatedResult_PackSpec_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> PropSetter71_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> __CreateSetAccessor_PaginatedResult_PackSpec_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> PropSetter72_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> __CreateSetAccessor_PaginatedResult_PackSpec_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> PropSetter73_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int> __CreateSetAccessor_PaginatedResult_PackSpec_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>> PropSetter74_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>> __CreateSetAccessor_PaginatedResult_PackSpec_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.PackSpec>, global::System.Collections.Generic.List<global::Shared.Common.Entities.PackSpec>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> PropSetter75_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> PropSetter76_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> PropSetter77_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> PropSetter78_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int> __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>> PropSetter79_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>> __CreateSetAccessor_PaginatedResult_ProductHandlingUnitTypeMapping_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>, global::System.Collections.Generic.List<global::Shared.Common.Entities.ProductHandlingUnitTypeMapping>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> PropSetter80_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> __CreateSetAccessor_PaginatedResult_Series_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> PropSetter81_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> __CreateSetAccessor_PaginatedResult_Series_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> PropSetter82_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> __CreateSetAccessor_PaginatedResult_Series_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> PropSetter83_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int> __CreateSetAccessor_PaginatedResult_Series_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>> PropSetter84_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>> __CreateSetAccessor_PaginatedResult_Series_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Series>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Series>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> PropSetter85_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> __CreateSetAccessor_PaginatedResult_Lot_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> PropSetter86_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> __CreateSetAccessor_PaginatedResult_Lot_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> PropSetter87_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> __CreateSetAccessor_PaginatedResult_Lot_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> PropSetter88_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int> __CreateSetAccessor_PaginatedResult_Lot_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>> PropSetter89_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>> __CreateSetAccessor_PaginatedResult_Lot_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Lot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Lot>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> PropSetter90_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> __CreateSetAccessor_PaginatedResult_Document_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> PropSetter91_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> __CreateSetAccessor_PaginatedResult_Document_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> PropSetter92_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> __CreateSetAccessor_PaginatedResult_Document_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> PropSetter93_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int> __CreateSetAccessor_PaginatedResult_Document_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>> PropSetter94_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>> __CreateSetAccessor_PaginatedResult_Document_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Document>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Document>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> PropSetter95_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> __CreateSetAccessor_PaginatedResult_Vehicle_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> PropSetter96_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> __CreateSetAccessor_PaginatedResult_Vehicle_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> PropSetter97_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> __CreateSetAccessor_PaginatedResult_Vehicle_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> PropSetter98_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int> __CreateSetAccessor_PaginatedResult_Vehicle_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>> PropSetter99_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>> __CreateSetAccessor_PaginatedResult_Vehicle_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.Vehicle>, global::System.Collections.Generic.List<global::Shared.Common.Entities.Vehicle>>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> PropSetter100_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> __CreateSetAccessor_PaginatedResult_TradeLot_TotalItems()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_TotalItems", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> PropSetter101_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> __CreateSetAccessor_PaginatedResult_TradeLot_PageSize()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_PageSize", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> PropSetter102_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> __CreateSetAccessor_PaginatedResult_TradeLot_TotalPages()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_TotalPages", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> PropSetter103_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int> __CreateSetAccessor_PaginatedResult_TradeLot_CurrentPage()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_CurrentPage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, int>), mi);
         }
-        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>> PropSetter104_0()
+        internal static global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>> __CreateSetAccessor_PaginatedResult_TradeLot_Items()
         {
             global::System.Reflection.MethodInfo mi = typeof(global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>).GetMethod("set_Items", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance)!;
             return (global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>>)global::System.Delegate.CreateDelegate(typeof(global::System.Action<global::Shared.Common.PaginatedResult<global::Shared.Common.Entities.TradeLot>, global::System.Collections.Generic.List<global::Shared.Common.Entities.TradeLot>>), mi);
