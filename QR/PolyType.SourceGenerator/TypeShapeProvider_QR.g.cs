@@ -1050,17 +1050,17 @@ namespace PolyType.SourceGenerator
             return null;
         }
 
-        private ITypeShape<int> GetInt32Shape1() => Int32;
-        private ITypeShape<int> GetInt32Shape2() => Int32;
-        private ITypeShape<int> GetInt32Shape3() => Int32;
-        private ITypeShape<int> GetInt32Shape4() => Int32;
-        private ITypeShape<int> GetInt32Shape5() => Int32;
-        private ITypeShape<int> GetInt32Shape6() => Int32;
-        private ITypeShape<int> GetInt32Shape7() => Int32;
-        private ITypeShape<int> GetInt32Shape8() => Int32;
-        private ITypeShape<int> GetInt32Shape9() => Int32;
-        private ITypeShape<int> GetInt32Shape10() => Int32;
-        private ITypeShape<int> GetInt32Shape11() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_EggProducerTypeCode() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_HandlingUnitIdentifierScheme() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_CarrierTypeCode() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_PackSpecMaterialType() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_DocumentLineType() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_InfeedTypeCode() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_StockMovementType() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_CustomerAddressTypeCode() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_PropertyRequirement() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_OperationTypeCode() => Int32;
+        private ITypeShape<int> GetUnderlyingShape_UomType() => Int32;
         private ITypeShape<Shared.Common.Entities.ProductionBatch> GetElementShape_ProductionBatch() => ProductionBatch;
         private ITypeShape<Shared.Common.Entities.EggGraderProductMapping> GetElementShape_EggGraderProductMapping() => EggGraderProductMapping;
         private ITypeShape<Shared.Common.Entities.PackSpecOperationType> GetElementShape_PackSpecOperationType() => PackSpecOperationType;
